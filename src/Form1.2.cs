@@ -180,15 +180,15 @@ namespace PrivoVik
             MessageBox.Show("Все необходимые документы будут автоматически сформированы в окне Вашего браузера!");
             string str2 = str1 + this.CreateBottomInfo();
             string fileName = "tablePart1.html";
-            Form1.SaveFile(str2, fileName);
+            this.SaveFile(str2, fileName);
             // LocalAppDirectory is concatenated directly with the file name, so it must end with a
             // path separator.
-            System.Diagnostics.Process.Start(this.LocalAppDirectory + fileName);
+            this.OpenInBrowser(this.LocalAppDirectory + fileName);
             // This table is left open; CreateBottomInfo begins with "</table>" and closes it.
             string str3 = "<table border CELLPADDING=2 CELLSPACING=0 width=700>" + this.CreateReportServices() + this.CreateBottomInfo();
             fileName = "tablePart2.html";
-            Form1.SaveFile(str3, fileName);
-            System.Diagnostics.Process.Start(this.LocalAppDirectory + fileName);
+            this.SaveFile(str3, fileName);
+            this.OpenInBrowser(this.LocalAppDirectory + fileName);
             return str3;
         }
 
@@ -218,11 +218,11 @@ namespace PrivoVik
             str += "<tr>";
             str += "<th ALIGN=center COLSPAN=2>Адрес</th>";
             str += "</tr>";
-            str += this.CreateTableRow("Юридический адрес/Адрес регистрации", Form1.CreateAddress(this.tbAddressJurIndex.Text, this.tbAddressJurCity.Text, this.tbAddressJurRegion.Text, this.tbAddressJurDistrict.Text, this.tbAddressJurStreet.Text));
+            str += this.CreateTableRow("Юридический адрес/Адрес регистрации", this.CreateAddress(this.tbAddressJurIndex.Text, this.tbAddressJurCity.Text, this.tbAddressJurRegion.Text, this.tbAddressJurDistrict.Text, this.tbAddressJurStreet.Text));
             if (!this.cbFaceTypePhysic.Checked)
             {
-                str += this.CreateTableRow("Почтовый адрес", Form1.CreateAddress(this.tbAddressJurIndex.Text, this.tbAddressJurCity.Text, this.tbAddressJurRegion.Text, this.tbAddressJurDistrict.Text, this.tbAddressJurStreet.Text));
-                str += this.CreateTableRow("Адрес установки ПО (фактический адрес)", Form1.CreateAddress(this.tbAddressJurIndex.Text, this.tbAddressJurCity.Text, this.tbAddressJurRegion.Text, this.tbAddressJurDistrict.Text, this.tbAddressJurStreet.Text));
+                str += this.CreateTableRow("Почтовый адрес", this.CreateAddress(this.tbAddressJurIndex.Text, this.tbAddressJurCity.Text, this.tbAddressJurRegion.Text, this.tbAddressJurDistrict.Text, this.tbAddressJurStreet.Text));
+                str += this.CreateTableRow("Адрес установки ПО (фактический адрес)", this.CreateAddress(this.tbAddressJurIndex.Text, this.tbAddressJurCity.Text, this.tbAddressJurRegion.Text, this.tbAddressJurDistrict.Text, this.tbAddressJurStreet.Text));
                 str += "<tr>";
                 str += "<th ALIGN=center COLSPAN=2>Банковские реквизиты</th>";
                 str += "</tr>";

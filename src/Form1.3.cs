@@ -54,9 +54,9 @@ namespace PrivoVik
         }
 
         /// <summary>
-        /// Ends with a backslash so that SaveFile can append a bare file name.
+        /// Ends with a path separator so that SaveFile can append a bare file name.
         /// </summary>
-        private string LocalAppDirectory = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData)+"\\DALNEZA\\";
+        private string LocalAppDirectory = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + Path.DirectorySeparatorChar + "DALNEZA" + Path.DirectorySeparatorChar;
 
         private Size SizeForMainPanels
         {
@@ -353,6 +353,17 @@ namespace PrivoVik
 
             // Encoding.UTF8 writes a byte-order mark at the start of the file.
             File.WriteAllText(LocalAppDirectory + FileName, html, Encoding.UTF8);
+        }
+
+        /// <summary>
+        /// Открывает сохранённый файл в браузере: в Unix через xdg-open, в Windows по ассоциации.
+        /// </summary>
+        private void OpenInBrowser(String path)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                System.Diagnostics.Process.Start("xdg-open", "\"" + path + "\"");
+            else
+                System.Diagnostics.Process.Start(path);
         }
 
         #endregion  EventHandler

@@ -312,14 +312,14 @@ namespace PrivoVik
                 filStr += CreateJurISPrint();
             }
 
-            // The file name is fixed, so each run writes to the same path. Process.Start then
+            // The file name is fixed, so each run writes to the same path. OpenInBrowser then
             // opens it with whatever program the system associates with .html.
             string fileName = "tableISprint.html";
             
             // Сохраняем файл
             SaveFile(filStr, fileName);
             // Открываем в браузере или другой программе файл.
-            Process.Start(LocalAppDirectory + fileName);
+            OpenInBrowser(LocalAppDirectory + fileName);
         }
 
         private void CreateExcelETPPrint()
@@ -350,7 +350,7 @@ namespace PrivoVik
             // Сохраняем файл
             SaveFile(filStr, fileName);
             // Открываем в браузере или другой программе файл.
-            Process.Start(LocalAppDirectory + fileName);
+            OpenInBrowser(LocalAppDirectory + fileName);
         }
 
         /// <summary>
