@@ -9,9 +9,9 @@ namespace PrivoVik
     public partial class Form1
     {
         /// <summary>
-        /// Splits a comma-separated address into parts and trims each part. Every comma splits, so
-        /// a comma inside a street or house name also starts a new part. A null address throws
-        /// NullReferenceException; an empty string yields one empty part.
+        /// Splits a comma-separated address into parts and trims each part. A comma inside the
+        /// street part (the fifth) stays in it. A null address throws NullReferenceException; an
+        /// empty string yields one empty part.
         /// </summary>
         private List<string> SplitAddress(string address)
         {
@@ -20,13 +20,13 @@ namespace PrivoVik
             // parts come back exactly as split, only trimmed.
             if (fadresList.Count > 5)
             {
-                // Index 4 collects itself and every later part, joined by ", ". Example with the
-                // parts "a", " b", " c", " d", " e", " f": index 4 becomes " e,  f". Each part
-                // keeps its leading space until the final Trim, so the join shows two spaces.
+                // Index 4 collects itself and every later part, joined by the comma they were
+                // split at. Each part keeps its own leading space, so the parts "a", " b", " c",
+                // " d", " e", " f" give " e, f" as it was typed.
                 string tail = fadresList[4];
                 for (int i = 5; i < fadresList.Count; i++)
                 {
-                    tail = tail + ", " + fadresList[i];
+                    tail = tail + "," + fadresList[i];
                 }
                 fadresList[4] = tail;
             }

@@ -221,8 +221,8 @@ namespace PrivoVik
             str += this.CreateTableRow("Юридический адрес/Адрес регистрации", this.CreateAddress(this.tbAddressJurIndex.Text, this.tbAddressJurCity.Text, this.tbAddressJurRegion.Text, this.tbAddressJurDistrict.Text, this.tbAddressJurStreet.Text));
             if (!this.cbFaceTypePhysic.Checked)
             {
-                str += this.CreateTableRow("Почтовый адрес", this.CreateAddress(this.tbAddressJurIndex.Text, this.tbAddressJurCity.Text, this.tbAddressJurRegion.Text, this.tbAddressJurDistrict.Text, this.tbAddressJurStreet.Text));
-                str += this.CreateTableRow("Адрес установки ПО (фактический адрес)", this.CreateAddress(this.tbAddressJurIndex.Text, this.tbAddressJurCity.Text, this.tbAddressJurRegion.Text, this.tbAddressJurDistrict.Text, this.tbAddressJurStreet.Text));
+                str += this.CreateTableRow("Почтовый адрес", this.CreateAddress(this.tbAddressPostIndex.Text, this.tbAddressPostCity.Text, this.tbAddressPostRegion.Text, this.tbAddressPostDistrict.Text, this.tbAddressPostStreet.Text));
+                str += this.CreateTableRow("Адрес установки ПО (фактический адрес)", this.CreateAddress(this.tbAddressFactIndex.Text, this.tbAddressFactCity.Text, this.tbAddressFactRegion.Text, this.tbAddressFactDistrict.Text, this.tbAddressFactStreet.Text));
                 str += "<tr>";
                 str += "<th ALIGN=center COLSPAN=2>Банковские реквизиты</th>";
                 str += "</tr>";

@@ -44,10 +44,8 @@ namespace PrivoVik
 
         private bool CheckEmail(string e_mail)
         {
-            // An empty address passes, so the field is optional. Any other text must match the
-            // pattern.
-            if (e_mail == "") return true;
-
+            // An empty address fails like any other text that does not match the pattern; the
+            // callers skip the fields that are not checked.
             // The pattern has no anchors, so IsMatch succeeds when any part of the text looks like
             // an address. The final label must be 2 to 6 letters, case-insensitive.
             const string patternMail = @"[.\-_a-z0-9]+@([a-z0-9][\-a-z0-9]+\.)+[a-z]{2,6}";
