@@ -55,7 +55,21 @@ sealed class Ui : IDisposable
     public CheckBox Box(string name) => Get<CheckBox>(name);
     public TextBoxBase Field(string name) => Get<TextBoxBase>(name);
     public void Tick(string name, bool value = true) => Box(name).Checked = value;
-    public void Type(string name, string text) => Field(name).Text = text;
+    /// <summary>The fields typed into, by name.</summary>
+    public readonly List<string> Typed = new List<string>();
+    public void Type(string name, string text)
+    {
+        Field(name).Text = text;
+        Typed.Add(name);
+    }
+
+    /// <summary>Presses "Проверить и сохранить" and answers the save dialog with a new file.</summary>
+    public string Save()
+    {
+        FilePath = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "privovik-" + Guid.NewGuid().ToString("N") + ".xml");
+        Get<Button>("btnCheckAndSave").PerformClick();
+        return FilePath;
+    }
 
     /// <summary>Calls one of the form's own methods, as its handlers call it.</summary>
     public object Call(string method, params object[] args) =>
