@@ -25,7 +25,8 @@ namespace PrivoVik
             // before it and the second starts after it.
             if (input[startIndex] != ' ')
             {
-                while (num != startIndex)
+                // The search stops before the right side would pass the last character.
+                while (startIndex + num + 1 < input.Length)
                 {
                     ++num;
                     // The left side is checked before the right at each distance, so when two
@@ -41,6 +42,12 @@ namespace PrivoVik
                         break;
                     }
                 }
+            }
+            // With no space at all, one is put at the middle, so the cut there keeps every character.
+            if (input[startIndex + (flag1 ? -num : num)] != ' ')
+            {
+                input = input.Insert(startIndex, " ");
+                num = 0;
             }
             // flag1 selects the side where the space was found; the +1 on the next line drops that
             // space from both halves.

@@ -559,7 +559,8 @@ namespace PrivoVik
             strF += CreateHeader(tbOwnerShurname.Text + " " + tbOwnerName.Text + " " + tbOwnerLastname.Text, "align=center", 1, true);
             strF += CreateHeader("(фамилия, имя, отчество)", "align=center", 1);
             // The joined string is never empty. With both fields blank it trims to a single comma,
-            // halfLen is 0, the loop does not run and both printed lines come out empty.
+            // halfLen is 0, the loop does not run, the first printed line is empty and the second
+            // holds the comma.
             string passpStr = tbPasport.Text + ", " + tbPasportGived.Text;
             // Делаем таплбицу с градиентом дла паспорта.
             passpStr = passpStr.Trim();
@@ -572,7 +573,8 @@ namespace PrivoVik
             bool shiftDown = true;// Вниз=true Вверх=false
             if (passpStr[halfLen] != ' ')
             {
-                while (shift != halfLen)
+                // The search stops before the right side would pass the last character.
+                while (halfLen + shift + 1 < passpStr.Length)
                 {
                     shift++;
                     if (passpStr[halfLen - shift] == ' ')
@@ -586,6 +588,12 @@ namespace PrivoVik
                         break;
                     }
                 }
+            }
+            // With no space at all, one is put at the middle, so the cut there keeps every character.
+            if (passpStr[halfLen + (shiftDown ? -shift : shift)] != ' ')
+            {
+                passpStr = passpStr.Insert(halfLen, " ");
+                shift = 0;
             }
             // The second Substring starts one past the cut, so the space found above appears on
             // neither line. When the middle character is already a space, shift stays 0 and the

@@ -103,9 +103,16 @@ public class ReportTests
                 Assert.Contains("<u>50 01 123456,</u>", html);
                 Assert.Contains("<u>ОУФМС 01.02.2010</u>", html);
             }
-            ui.Type("tbPasport", "");
+            // With no space at all the cut falls at the middle and keeps every character. Mono pads
+            // a masked box's Text with spaces; without the mask it reads as .NET's box does.
             ui.Type("tbPasportGived", "");
-            Assert.Contains("<u></u></FONT></th></tr><tr><th COLSPAN=3 align=center><FONT SIZE=1><u></u>", (string)ui.Call("CreateFIOAndPasspInfo"));
+            ui.Get<System.Windows.Forms.MaskedTextBox>("tbPasport").Mask = "";
+            foreach (var method in new[] { "CreateFIOAndPasspInfo", "CreateBottomInfoFirstPart" })
+                foreach (var lines in new[] { new[] { "", "", "," }, new[] { "5", "5", "," }, new[] { "50", "5", "0," } })
+                {
+                    ui.Type("tbPasport", lines[0]);
+                    Assert.Contains("<u>" + lines[1] + "</u></FONT></th></tr><tr><th COLSPAN=3 align=center><FONT SIZE=1><u>" + lines[2] + "</u>", (string)ui.Call(method));
+                }
         }
     }
 }
