@@ -609,7 +609,7 @@ namespace PrivoVik
             // while cbFSS is checked.
             if (!cbFaceTypeJur.Checked || !ShallWeCheckThis(tbKPP) || tbKPP.MaskCompleted)
                 if (!ShallWeCheckThis(tbPC) || tbPC.MaskCompleted)
-                    if (cbFaceTypeJur.Checked || cbFaceTypeIndivid.Checked || !ShallWeCheckThis(tbKCLC) || tbKCLC.MaskCompleted)
+                    if (!(cbFaceTypeJur.Checked || cbFaceTypeIndivid.Checked) || !ShallWeCheckThis(tbKCLC) || tbKCLC.MaskCompleted)
                         if (!ShallWeCheckThis(tbBank) || CheckTextBoxValue(tbBank))
                             if (!ShallWeCheckThis(tbBIK) || tbBIK.MaskCompleted)
                                 if (!ShallWeCheckThis(tbOGRN) || tbOGRN.MaskCompleted)

@@ -30,6 +30,7 @@ public class CheckTests
     [InlineData("tbAddressJurIndex", "63", "Не указан индекс юридического адреса!")]
     [InlineData("tbAddressFactCity", " ", "Не указан нас. пункт фактического адреса!")]
     [InlineData("tbKPP", "", "Не указан КПП!")]
+    [InlineData("tbKCLC", "", "Не указан К/С(Л/С)!")]
     [InlineData("tbINN", "540", "Не указан ИНН!")]
     [InlineData("tbBossEmail", "boss@", "Не указан E-mail руководителя организации!")]
     [InlineData("tbContactPhone", "", "Не указан телефон контактного лица!")]
