@@ -444,6 +444,7 @@ namespace PrivoVik {
                     }
                 LoadingXML = false;
             } catch {
+                LoadingXML = false;
                 MessageBox.Show("Файл имеет некорректный формат!");
             }
         }

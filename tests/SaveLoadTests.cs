@@ -83,6 +83,9 @@ public class SaveLoadTests
         {
             ui.Get<Button>("btnLoadXml").PerformClick();
             Assert.Equal(new[] { "Файл имеет некорректный формат!" }, ui.Messages);
+            // A failed load leaves the defaults that a ticked platform sets working.
+            ui.Tick("cbETPRefery");
+            Assert.True(ui.Box("cbCryptoarm").Checked);
         }
     }
 
