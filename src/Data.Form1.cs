@@ -29,6 +29,7 @@ namespace PrivoVik
                     tail = tail + "," + fadresList[i];
                 }
                 fadresList[4] = tail;
+                fadresList.RemoveRange(5, fadresList.Count - 5);
             }
             // Trim runs only after the merge, so the merged part loses whitespace at its outer
             // ends but not around its inner commas.

@@ -65,11 +65,9 @@ namespace PrivoVik
             // The first name and patronymic must be non-empty, because indexing [0] on an empty
             // Text throws.
             str1 += this.CreateTableRow("Владелец сертификата ключа подписи", "______________/" + this.tbOwnerShurname.Text + " " + (this.tbOwnerName.Text[0].ToString() ?? "") + ". " + (this.tbOwnerLastname.Text[0].ToString() ?? "") + "./");
-            // Whitespace in HTML normally collapses; the pre wrapper is meant to keep the run of
+            // Whitespace in HTML normally collapses; the pre inside the cell keeps the run of
             // spaces that places the captions under the signature line.
-            str1 += "<pre>";
-            str1 += this.CreateTableRow("", "   (подпись)       (фамилия,  инициалы)");
-            str1 += "</pre>";
+            str1 += this.CreateTableRow("", "<pre>   (подпись)       (фамилия,  инициалы)</pre>");
             return str1;
         }
 

@@ -288,7 +288,7 @@ namespace PrivoVik
                 CreateExcelISPrint();
             }
 
-            Cursor.Current = Cursors.WaitCursor;
+            Cursor.Current = Cursors.Default;
         }
 
         /// <summary>
@@ -704,11 +704,9 @@ namespace PrivoVik
             strF += CreateTableRow(
                 "Руководитель организации",
                 "___________________/" + tbBossShurname.Text + " " + tbBossName.Text[0] + ". " + tbBossLastname.Text[0] + "./");
-            // Wrapping in pre keeps the run of spaces that sets the two captions under the
+            // The pre inside the cell keeps the run of spaces that sets the two captions under the
             // signature line and under the name. Outside pre, HTML collapses them to one space.
-            strF += "<pre>";
-            strF += CreateTableRowThird("", "(подпись)             (фамилия,  инициалы)", "");
-            strF += "</pre>";
+            strF += CreateTableRowThird("", "<pre>(подпись)             (фамилия,  инициалы)</pre>", "");
             strF += CreateBottomInfoLastPart();
 
             return strF;
