@@ -25,7 +25,7 @@ namespace PrivoVik
             get { return cbFaceBossIsContact.Checked; }
         }
 
-        private bool Megaboss
+        private bool BossIsContactAndOwner
         {
             // True only when both cbFaceBossIsContact and cbContactBoss are checked.
             // CheckContactParams uses it to skip the contact phone and fax, which BossIsContact
@@ -146,7 +146,7 @@ namespace PrivoVik
         // событие Load формы: доп. настройка контролов
         private void Form1_Load(object sender, EventArgs e)
         {
-            // These three start disabled. SetControllsAvailability re-enables the FSS boxes only
+            // These three start disabled. SetControlsAvailability re-enables the FSS boxes only
             // when cbFSS is checked.
             tbEnginerNumber.Enabled = false;
             tbFSSCode.Enabled = false;
@@ -186,8 +186,8 @@ namespace PrivoVik
                 CheckingFaceType = Checking;
                 cbFaceTypeIndivid.Checked = !cbFaceTypeJur.Checked;
                 cbFaceTypePhysic.Checked = !cbFaceTypeJur.Checked;
-                SetControllsAvailability(true);
-                // Checking must be reset after SetControllsAvailability, because that method
+                SetControlsAvailability(true);
+                // Checking must be reset after SetControlsAvailability, because that method
                 // leaves Checking set to true on exit.
                 Checking = false;
                 CheckingFaceType = Checking;
@@ -208,7 +208,7 @@ namespace PrivoVik
                 CheckingFaceType = Checking;
                 cbFaceTypeJur.Checked = !cbFaceTypeIndivid.Checked;
                 cbFaceTypePhysic.Checked = !cbFaceTypeIndivid.Checked;
-                SetControllsAvailability(true);
+                SetControlsAvailability(true);
                 Checking = false;
                 CheckingFaceType = Checking;
             }
@@ -216,7 +216,7 @@ namespace PrivoVik
 
         /// <summary>
         /// A natural person gets a 12-digit INN mask. The OGRN mask is left as it was, but
-        /// SetControllsAvailability(false) disables tbOGRN.
+        /// SetControlsAvailability(false) disables tbOGRN.
         /// </summary>
         private void cbFaceTypePhysic_CheckedChanged(object sender, EventArgs e)
         {
@@ -239,14 +239,14 @@ namespace PrivoVik
                 cbContactFace.Enabled = !bowner;
                 cbFaceBossIsContact.Enabled = !bowner;
                 EnableOwner(bowner);
-                SetControllsAvailability(false);
+                SetControlsAvailability(false);
                 Checking = false;
                 CheckingFaceType = Checking;
             }
             else if (!Checking && !cbFaceTypePhysic.Checked)
             {
                 Checking = true;
-                SetControllsAvailability(true);
+                SetControlsAvailability(true);
                 Checking = false;
             }
         }
@@ -256,7 +256,7 @@ namespace PrivoVik
         /// service checkboxes are cleared for a natural person. KPP follows cbFaceTypeJur alone,
         /// whatever enable says.
         /// </summary>
-        private void SetControllsAvailability(bool enable)
+        private void SetControlsAvailability(bool enable)
         {
             tbFullCompanyName.Enabled = enable;
             tbShortCompanyName.Enabled = enable;
@@ -747,14 +747,14 @@ namespace PrivoVik
         private bool CheckContactParams()
         {
             // When the boss is the contact, the contact's name, position and e-mail are skipped.
-            // Phone and fax are skipped only in the Megaboss case.
+            // Phone and fax are skipped only when the head is also the certificate owner.
             if (BossIsContact || !ShallWeCheckThis(tbContactPosition) || CheckTextBoxValue(tbContactPosition))
                 if (BossIsContact || !ShallWeCheckThis(tbContactShurname) || CheckTextBoxValue(tbContactShurname))
                     if (BossIsContact || !ShallWeCheckThis(tbContactName) || CheckTextBoxValue(tbContactName))
                         if (BossIsContact || !ShallWeCheckThis(tbContactLastname) || CheckTextBoxValue(tbContactLastname))
                             if (BossIsContact || !ShallWeCheckThis(tbContactEmail) || CheckEmail(tbContactEmail.Text))
-                                if (Megaboss || !ShallWeCheckThis(tbContactPhone) || CheckTextBoxValue(tbContactPhone))
-                                    if (Megaboss || !ShallWeCheckThis(tbContactFax) || CheckTextBoxValue(tbContactFax))
+                                if (BossIsContactAndOwner || !ShallWeCheckThis(tbContactPhone) || CheckTextBoxValue(tbContactPhone))
+                                    if (BossIsContactAndOwner || !ShallWeCheckThis(tbContactFax) || CheckTextBoxValue(tbContactFax))
                                         return true;
                                     else
                                     {
@@ -820,7 +820,7 @@ namespace PrivoVik
                             if (cbContactBoss.Checked || cbContactFace.Checked || !ShallWeCheckThis(tbOwnerEmail) || CheckEmail(tbOwnerEmail.Text))
                                 if (cbContactFace.Checked || !ShallWeCheckThis(tbOwnerPhone) || CheckTextBoxValue(tbOwnerPhone))
                                     if (cbContactFace.Checked || !ShallWeCheckThis(tbOwnerFax) || CheckTextBoxValue(tbOwnerFax))
-                                        return CheckOvnerAdvancedParams();
+                                        return CheckOwnerAdvancedParams();
                                     else
                                     {
                                         tabControl1.SelectedTab = tpRequists;
@@ -873,7 +873,7 @@ namespace PrivoVik
         }
 
         //проверка и подсветка обязательных к вводу полей Вдадельца (доп)
-        private bool CheckOvnerAdvancedParams()
+        private bool CheckOwnerAdvancedParams()
         {
             if (cbFaceTypePhysic.Checked || !ShallWeCheckThis(tbOrganisationSquad) || CheckTextBoxValue(tbOrganisationSquad))
                 if (tbSNILS.MaskCompleted || cbOptimal.Any(x => x.Checked) || cbUniversal.Any(x => x.Checked))

@@ -931,7 +931,7 @@ namespace PrivoVik
 
                     public XMLCertificateowner Certificateowner { get; set; }
                     public XMLContact Contact { get; set; }
-                    public XMLIssued IsSUsed { get; set; }
+                    public XMLIssued Issued { get; set; }
                     public XMLBank Bank { get; set; }
 
                     /// <summary>
@@ -1072,8 +1072,8 @@ namespace PrivoVik
 
                         this.Certificateowner = new XMLCertificateowner(ele);
                         this.Contact = new XMLContact(ele);
-                        // IsSUsed wraps the issued element.
-                        this.IsSUsed = new XMLIssued(ele);
+                        // Issued wraps the issued element.
+                        this.Issued = new XMLIssued(ele);
                         this.Bank = new XMLBank(ele);
                     }
 

@@ -230,7 +230,7 @@ namespace PrivoVik
                 MessageBox.Show("Для работы на портале Росреестра, выберите необходимые Вам виды субъектов правоотношений для Росреестра!");
                 // The engineer-number field follows both this box and whether that subject type is
                 // checked in clbIDs.
-                EnableDisbleKadastrEnginer("Кадастровый инженер");
+                EnableDisableKadastrEngineer("Кадастровый инженер");
             }
             else
             {
@@ -241,10 +241,10 @@ namespace PrivoVik
         private void clbIDs_SelectedValueChanged(object sender, EventArgs e)
         {
             object item = clbIDs.SelectedItem;
-            EnableDisbleKadastrEnginer(item);
+            EnableDisableKadastrEngineer(item);
         }
 
-        private void EnableDisbleKadastrEnginer(Object selectedItem)
+        private void EnableDisableKadastrEngineer(Object selectedItem)
         {
             bool check = clbIDs.CheckedItems.Contains(selectedItem);
             CheckForKadastr(selectedItem.ToString(),check);

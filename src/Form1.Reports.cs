@@ -71,7 +71,7 @@ namespace PrivoVik
             return str1;
         }
 
-        private string CreteTableFirstPartJUR()
+        private string CreateTableFirstPartJUR()
         {
             var strResult = "";
 
@@ -106,7 +106,7 @@ namespace PrivoVik
         {
         }
 
-        private static string EXCEL_CerateHeadIS()
+        private static string EXCEL_CreateHeadIS()
         {
             string str = "";
             str += Form1.CreateHead();
@@ -116,7 +116,7 @@ namespace PrivoVik
             return str;
         }
 
-        private static string EXCEL_CerateHeadETP()
+        private static string EXCEL_CreateHeadETP()
         {
             string str = "";
             str += Form1.CreateHead();

@@ -18,7 +18,6 @@ namespace PrivoVik {
         /// </summary>
         bool CreateXMLDocument() {
             XElement xRequest = new XElement("regform");
-            XNamespace aw = "xmlns";
             // Declares the xsi prefix on the root element.
             XAttribute xmlns = new XAttribute(XNamespace.Xmlns + "xsi", "http://www.w3.org/2001/XMLSchema-instance");
             xRequest.Add(xmlns);
@@ -39,7 +38,7 @@ namespace PrivoVik {
             XElement xGeneral = new XElement("general");
             xAbonent.Add(xGeneral);
 
-            XAddSevices(xGeneral);
+            XAddServices(xGeneral);
             XAddETP(xGeneral);
 
             XElement xOrganization = new XElement("organization");
@@ -176,8 +175,8 @@ namespace PrivoVik {
             XElement xRefery = new XElement("Referi", cbETPRefery.Checked.ToString().ToLower());
             xTarifetp.Add(xRefery);
 
-            XElement xZakupki223 = new XElement("Torg223", cbETPRefFZ.Checked.ToString().ToLower());
-            xTarifetp.Add(xZakupki223);
+            XElement xTorg223 = new XElement("Torg223", cbETPRefFZ.Checked.ToString().ToLower());
+            xTarifetp.Add(xTorg223);
         }
 
         /// <summary>
@@ -187,16 +186,16 @@ namespace PrivoVik {
         private void AddBoss(XElement xOrganisation) {
             XElement xBoss = new XElement("certificateowner");
             xOrganisation.Add(xBoss);
-            XElement xShurname = new XElement("position", tbBossPosition.Text);
-            xBoss.Add(xShurname);
-            XElement xName = new XElement("surname", tbBossShurname.Text);
+            XElement xPosition = new XElement("position", tbBossPosition.Text);
+            xBoss.Add(xPosition);
+            XElement xSurname = new XElement("surname", tbBossShurname.Text);
+            xBoss.Add(xSurname);
+            XElement xName = new XElement("name", tbBossName.Text);
             xBoss.Add(xName);
-            XElement xLastName = new XElement("name", tbBossName.Text);
-            xBoss.Add(xLastName);
             // The patronymic is held in the tbBossLastname field. LoadRequisits writes it back to
             // the same field.
-            XElement xPosition = new XElement("patronymic", tbBossLastname.Text);
-            xBoss.Add(xPosition);
+            XElement xPatronymic = new XElement("patronymic", tbBossLastname.Text);
+            xBoss.Add(xPatronymic);
             XElement xEmail = new XElement("email", tbBossEmail.Text);
             xBoss.Add(xEmail);
             XElement xActs = new XElement("actsBase", tbBossMotivation.Text);
@@ -210,21 +209,21 @@ namespace PrivoVik {
         private void AddContact(XElement xOrganisation) {
             XElement xContact = new XElement("contact");
             xOrganisation.Add(xContact);
-            XElement xShurname = new XElement("position", BossIsContact ? tbBossPosition.Text : tbContactPosition.Text);
-            xContact.Add(xShurname);
-            XElement xName = new XElement("surname", BossIsContact ? tbBossShurname.Text : tbContactShurname.Text);
-            xContact.Add(xName);
-            XElement xLastName = new XElement("name", BossIsContact ? tbBossName.Text : tbContactName.Text);
-            xContact.Add(xLastName);
-            XElement xPosition = new XElement("patronymic", BossIsContact ? tbBossLastname.Text : tbContactLastname.Text);
+            XElement xPosition = new XElement("position", BossIsContact ? tbBossPosition.Text : tbContactPosition.Text);
             xContact.Add(xPosition);
+            XElement xSurname = new XElement("surname", BossIsContact ? tbBossShurname.Text : tbContactShurname.Text);
+            xContact.Add(xSurname);
+            XElement xName = new XElement("name", BossIsContact ? tbBossName.Text : tbContactName.Text);
+            xContact.Add(xName);
+            XElement xPatronymic = new XElement("patronymic", BossIsContact ? tbBossLastname.Text : tbContactLastname.Text);
+            xContact.Add(xPatronymic);
             XElement xEmail = new XElement("email", BossIsContact ? tbBossEmail.Text : tbContactEmail.Text);
             xContact.Add(xEmail);
-            // Phone and fax are chosen by Megaboss, not BossIsContact, because the head section
-            // has no phone or fax of its own.
-            XElement xPhone = new XElement("phone", Megaboss ? tbOwnerPhone.Text : tbContactPhone.Text);
+            // Phone and fax are chosen by BossIsContactAndOwner, not BossIsContact, because the head
+            // section has no phone or fax of its own.
+            XElement xPhone = new XElement("phone", BossIsContactAndOwner ? tbOwnerPhone.Text : tbContactPhone.Text);
             xContact.Add(xPhone);
-            XElement xFax = new XElement("fax", Megaboss ? tbOwnerFax.Text : tbContactFax.Text);
+            XElement xFax = new XElement("fax", BossIsContactAndOwner ? tbOwnerFax.Text : tbContactFax.Text);
             xContact.Add(xFax);
         }
 
@@ -237,15 +236,15 @@ namespace PrivoVik {
             xOrganisation.Add(xOwner);
             // Position is left out for a physical person.
             if (!cbFaceTypePhysic.Checked) {
-                XElement xShurname = new XElement("position", cbContactBoss.Checked ? tbBossPosition.Text : cbContactFace.Checked ? tbContactPosition.Text : tbOwnerPosition.Text);
-                xOwner.Add(xShurname);
+                XElement xPosition = new XElement("position", cbContactBoss.Checked ? tbBossPosition.Text : cbContactFace.Checked ? tbContactPosition.Text : tbOwnerPosition.Text);
+                xOwner.Add(xPosition);
             }
-            XElement xName = new XElement("surname", cbContactBoss.Checked ? tbBossShurname.Text : cbContactFace.Checked ? tbContactShurname.Text : tbOwnerShurname.Text);
+            XElement xSurname = new XElement("surname", cbContactBoss.Checked ? tbBossShurname.Text : cbContactFace.Checked ? tbContactShurname.Text : tbOwnerShurname.Text);
+            xOwner.Add(xSurname);
+            XElement xName = new XElement("name", cbContactBoss.Checked ? tbBossName.Text : cbContactFace.Checked ? tbContactName.Text : tbOwnerName.Text);
             xOwner.Add(xName);
-            XElement xLastName = new XElement("name", cbContactBoss.Checked ? tbBossName.Text : cbContactFace.Checked ? tbContactName.Text : tbOwnerName.Text);
-            xOwner.Add(xLastName);
-            XElement xPosition = new XElement("patronymic", cbContactBoss.Checked ? tbBossLastname.Text : cbContactFace.Checked ? tbContactLastname.Text : tbOwnerLastname.Text);
-            xOwner.Add(xPosition);
+            XElement xPatronymic = new XElement("patronymic", cbContactBoss.Checked ? tbBossLastname.Text : cbContactFace.Checked ? tbContactLastname.Text : tbOwnerLastname.Text);
+            xOwner.Add(xPatronymic);
             XElement xEmail = new XElement("email", cbContactBoss.Checked ? tbBossEmail.Text : cbContactFace.Checked ? tbContactEmail.Text : tbOwnerEmail.Text);
             xOwner.Add(xEmail);
             // Phone and fax ignore cbContactBoss, since there is no head phone or fax. In that
@@ -256,16 +255,16 @@ namespace PrivoVik {
             xOwner.Add(xFax);
             XElement xSNILS = new XElement("snils", tbSNILS.Text);
             xOwner.Add(xSNILS);
-            XElement xSNPassport = new XElement("passportIssued", tbPasportGived.Text);
+            XElement xPassportIssued = new XElement("passportIssued", tbPasportGived.Text);
+            xOwner.Add(xPassportIssued);
+            XElement xSNPassport = new XElement("SNpassport", tbPasport.Text);
             xOwner.Add(xSNPassport);
-            XElement xSNLoad = new XElement("SNpassport", tbPasport.Text);
-            xOwner.Add(xSNLoad);
 
             // The engineer number is written only while its field is enabled. Loading fills the
             // field regardless.
             if (tbEnginerNumber.Enabled) {
-                XElement xKingener = new XElement("kengineer", tbEnginerNumber.Text);
-                xOwner.Add(xKingener);
+                XElement xKEngineer = new XElement("kengineer", tbEnginerNumber.Text);
+                xOwner.Add(xKEngineer);
             }
 
         }
@@ -315,7 +314,7 @@ namespace PrivoVik {
         /// Each requested service is stored as element text "true"/"false" under one of three
         /// groups: UGIS, UCIS or DopUslugi.
         /// </summary>
-        private void XAddSevices(XElement xGeneral) {
+        private void XAddServices(XElement xGeneral) {
             XElement xUGIS = new XElement("UGIS");
             xGeneral.Add(xUGIS);
             XElement xQuality = new XElement("gosportalul", cbQuality.Checked.ToString().ToLower());
@@ -521,18 +520,18 @@ namespace PrivoVik {
             tbContactEmail.Text = Abonent.Organisation.Contact.email;
             tbContactPhone.Text = Abonent.Organisation.Contact.phone;
             tbContactFax.Text = Abonent.Organisation.Contact.fax;
-            tbOwnerShurname.Text = Abonent.Organisation.IsSUsed.surname;
-            tbOwnerName.Text = Abonent.Organisation.IsSUsed.name;
-            tbOwnerLastname.Text = Abonent.Organisation.IsSUsed.patronymic;
-            tbOwnerPosition.Text = Abonent.Organisation.IsSUsed.position;
-            tbOwnerEmail.Text = Abonent.Organisation.IsSUsed.email;
-            tbOwnerPhone.Text = Abonent.Organisation.IsSUsed.phone;
-            tbOwnerFax.Text = Abonent.Organisation.IsSUsed.fax;
-            tbPasport.Text = Abonent.Organisation.IsSUsed.SNpassport;
-            tbPasportGived.Text = Abonent.Organisation.IsSUsed.passportIssued;
+            tbOwnerShurname.Text = Abonent.Organisation.Issued.surname;
+            tbOwnerName.Text = Abonent.Organisation.Issued.name;
+            tbOwnerLastname.Text = Abonent.Organisation.Issued.patronymic;
+            tbOwnerPosition.Text = Abonent.Organisation.Issued.position;
+            tbOwnerEmail.Text = Abonent.Organisation.Issued.email;
+            tbOwnerPhone.Text = Abonent.Organisation.Issued.phone;
+            tbOwnerFax.Text = Abonent.Organisation.Issued.fax;
+            tbPasport.Text = Abonent.Organisation.Issued.SNpassport;
+            tbPasportGived.Text = Abonent.Organisation.Issued.passportIssued;
             tbOrganisationSquad.Text = Abonent.Organisation.department;
-            tbSNILS.Text = Abonent.Organisation.IsSUsed.snils;
-            tbEnginerNumber.Text = Abonent.Organisation.IsSUsed.kengineer;
+            tbSNILS.Text = Abonent.Organisation.Issued.snils;
+            tbEnginerNumber.Text = Abonent.Organisation.Issued.kengineer;
         }
     }
 }

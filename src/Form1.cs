@@ -298,7 +298,7 @@ namespace PrivoVik
         {
             // Тут собирем html-код таблицы.
             string filStr = "";
-            filStr = EXCEL_CerateHeadIS();
+            filStr = EXCEL_CreateHeadIS();
             
             // Делим на физиков - для форматов.
             if (cbFaceTypePhysic.Checked)
@@ -326,7 +326,7 @@ namespace PrivoVik
         {
             // Тут собирем html-код таблицы.
             string filStr = "";
-            filStr += EXCEL_CerateHeadETP();
+            filStr += EXCEL_CreateHeadETP();
 
             // Делим на физиков - для форматов.
             if (cbFaceTypePhysic.Checked)
@@ -414,7 +414,7 @@ namespace PrivoVik
             string strF = "";
             strF += CreateJurHeadFirst();
             strF += CreateHeader("Просит создать ключи и сертификат ключа проверки электронной подписи уполномоченного представителя", "align=left", 1);
-            strF += CrateTopInfoJurLastPart();
+            strF += CreateTopInfoJurLastPart();
             strF += "</table>";
 
             strF += "<table Border CELLPADDING=2 CELLSPACING=0 width=700>";
@@ -432,7 +432,7 @@ namespace PrivoVik
         {
             string strF = "";
             // Создание начальной части таблицы (первой ячейки).
-            strF += CreteTableFirstPartJUR();
+            strF += CreateTableFirstPartJUR();
 
             // This table has no email or participant block, unlike the platform tables for
             // physical persons and sole traders.
@@ -482,7 +482,7 @@ namespace PrivoVik
             // name row blank.
             strF += CreateTableRowThird("Неструктурированное имя", "ИНН", "INN=" + tbINN.Text);
             
-            strF += CreateMultiProblemPart();
+            strF += CreateParticipantTypeAndRightsPart();
             return strF;
         }
 
@@ -622,11 +622,11 @@ namespace PrivoVik
             strF += CreateTableRowThird("E-Mail (E) ", "Адрес электронной почты ", tbOwnerEmail.Text);
             strF += CreateTableRowThird("Неструктурированное имя", "ИНН", "INN=" + tbINN.Text);
 
-            strF += CreateMultiProblemPart();
+            strF += CreateParticipantTypeAndRightsPart();
             return strF;
         }
 
-        private string CreateMultiProblemPart()
+        private string CreateParticipantTypeAndRightsPart()
         {
             string strF = "";
             strF += "<tr>";
@@ -674,11 +674,11 @@ namespace PrivoVik
 
             strF += CreateJurHeadFirst();
             // These two rows form one sentence. The owner's name and the closing words come after
-            // them from CrateTopInfoJurLastPart.
+            // them from CreateTopInfoJurLastPart.
             strF += CreateHeader("Просит создать закрытый и открытый ключи электронной цифровой подписи и изготовить сертификат", "align=left", 1);
             strF += CreateHeader("ключа подписи уполномоченного представителя", "align=left", 1);
             
-            strF += CrateTopInfoJurLastPart();
+            strF += CreateTopInfoJurLastPart();
 
             strF += "</table>";
 
@@ -716,7 +716,7 @@ namespace PrivoVik
         /// Создание информации об ФИО для Юр. лиц и ИП.
         /// </summary>
         /// <returns></returns>
-        private string CrateTopInfoJurLastPart()
+        private string CreateTopInfoJurLastPart()
         {
             string strF = "";
             strF += CreateHeader(tbOwnerShurname.Text + " " + tbOwnerName.Text + " " + tbOwnerLastname.Text, "align=center", 1, true);
