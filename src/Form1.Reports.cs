@@ -8,67 +8,66 @@ namespace PrivoVik
     {
         private string CreateBottomInfoFirstPart()
         {
-            string str1 = "";
-            str1 += Form1.CreateHeader("Настоящим", "align=left", 1);
-            str1 += Form1.CreateHeader(this.tbOwnerShurname.Text + " " + this.tbOwnerName.Text + " " + this.tbOwnerLastname.Text, "align=center", 1, true);
-            str1 += Form1.CreateHeader("(фамилия, имя, отчество)", "align=center", 1);
+            string str = "";
+            str += Form1.CreateHeader("Настоящим", "align=left", 1);
+            str += Form1.CreateHeader(this.tbOwnerShurname.Text + " " + this.tbOwnerName.Text + " " + this.tbOwnerLastname.Text, "align=center", 1, true);
+            str += Form1.CreateHeader("(фамилия, имя, отчество)", "align=center", 1);
 
-            string str2 = this.tbPasport.Text + ", " + this.tbPasportGived.Text;
-            string input = str2.Trim();
+            string passpStr = (this.tbPasport.Text + ", " + this.tbPasportGived.Text).Trim();
             // Splits the passport text into two underlined lines at the space nearest its middle.
             // For "1234 567890, abc" (16 chars) the middle is index 8; the search finds the space
             // at index 4, giving "1234" and "567890, abc".
-            int startIndex = input.Length / 2;
-            int num = 0;
-            bool flag1 = true;
-            // A space exactly at the middle is used as is (num stays 0), so the first line ends
+            int halfLen = passpStr.Length / 2;
+            int shift = 0;
+            bool shiftDown = true;
+            // A space exactly at the middle is used as is (shift stays 0), so the first line ends
             // before it and the second starts after it.
-            if (input[startIndex] != ' ')
+            if (passpStr[halfLen] != ' ')
             {
                 // The search stops before the right side would pass the last character.
-                while (startIndex + num + 1 < input.Length)
+                while (halfLen + shift + 1 < passpStr.Length)
                 {
-                    ++num;
+                    ++shift;
                     // The left side is checked before the right at each distance, so when two
                     // spaces are equally far from the middle the split goes to the left one.
-                    if (input[startIndex - num] == ' ')
+                    if (passpStr[halfLen - shift] == ' ')
                     {
-                        flag1 = true;
+                        shiftDown = true;
                         break;
                     }
-                    if (input[startIndex + num] == ' ')
+                    if (passpStr[halfLen + shift] == ' ')
                     {
-                        flag1 = false;
+                        shiftDown = false;
                         break;
                     }
                 }
             }
             // With no space at all, one is put at the middle, so the cut there keeps every character.
-            if (input[startIndex + (flag1 ? -num : num)] != ' ')
+            if (passpStr[halfLen + (shiftDown ? -shift : shift)] != ' ')
             {
-                input = input.Insert(startIndex, " ");
-                num = 0;
+                passpStr = passpStr.Insert(halfLen, " ");
+                shift = 0;
             }
-            // flag1 selects the side where the space was found; the +1 on the next line drops that
-            // space from both halves.
-            string header1 = input.Substring(0, startIndex + (flag1 ? -num : num));
-            string header2 = input.Substring(startIndex + (flag1 ? -num : num) + 1);
-            str1 += Form1.CreateHeader(header1, "align=center", 1, true);
-            str1 += Form1.CreateHeader(header2, "align=center", 1, true);
+            // shiftDown selects the side where the space was found; the +1 on the next line drops
+            // that space from both halves.
+            string strToPrint1 = passpStr.Substring(0, halfLen + (shiftDown ? -shift : shift));
+            string strToPrint2 = passpStr.Substring(halfLen + (shiftDown ? -shift : shift) + 1);
+            str += Form1.CreateHeader(strToPrint1, "align=center", 1, true);
+            str += Form1.CreateHeader(strToPrint2, "align=center", 1, true);
 
-            str1 += Form1.CreateHeader("(серия и номер паспорта, кем и кода выдан)", "align=center", 1);
-            str1 += Form1.CreateHeader("соглашается с обработкой своих персональных данных Удостоверяющим центром ОАО «Альфа", "align=left", 1);
-            str1 += Form1.CreateHeader("Сертификат»  и Точкой выдачи _______________________________", "align=left", 1);
-            str1 += Form1.CreateHeader("и признает, что персональные данные, заносимые в сертификаты ключей подписей, владельцем которых", "align=left", 1);
-            str1 += Form1.CreateHeader("он является, относятся к общедоступным персональным данным.", "align=left", 1);
+            str += Form1.CreateHeader("(серия и номер паспорта, кем и кода выдан)", "align=center", 1);
+            str += Form1.CreateHeader("соглашается с обработкой своих персональных данных Удостоверяющим центром ОАО «Альфа", "align=left", 1);
+            str += Form1.CreateHeader("Сертификат»  и Точкой выдачи _______________________________", "align=left", 1);
+            str += Form1.CreateHeader("и признает, что персональные данные, заносимые в сертификаты ключей подписей, владельцем которых", "align=left", 1);
+            str += Form1.CreateHeader("он является, относятся к общедоступным персональным данным.", "align=left", 1);
             
             // The first name and patronymic must be non-empty, because indexing [0] on an empty
             // Text throws.
-            str1 += this.CreateTableRow("Владелец сертификата ключа подписи", "______________/" + this.tbOwnerShurname.Text + " " + (this.tbOwnerName.Text[0].ToString() ?? "") + ". " + (this.tbOwnerLastname.Text[0].ToString() ?? "") + "./");
+            str += this.CreateTableRow("Владелец сертификата ключа подписи", "______________/" + this.tbOwnerShurname.Text + " " + this.tbOwnerName.Text[0] + ". " + this.tbOwnerLastname.Text[0] + "./");
             // Whitespace in HTML normally collapses; the pre inside the cell keeps the run of
             // spaces that places the captions under the signature line.
-            str1 += this.CreateTableRow("", "<pre>   (подпись)       (фамилия,  инициалы)</pre>");
-            return str1;
+            str += this.CreateTableRow("", "<pre>   (подпись)       (фамилия,  инициалы)</pre>");
+            return str;
         }
 
         private string CreateTableFirstPartJUR()
@@ -180,21 +179,21 @@ namespace PrivoVik
         /// </summary>
         public string CreateHTMLReports()
         {
-            string str1 = this.CreateHeadInfo();
+            string headInfo = this.CreateHeadInfo();
             // The message box blocks, so nothing is written or opened until the user dismisses it.
             MessageBox.Show("Все необходимые документы будут автоматически сформированы в окне Вашего браузера!");
-            string str2 = str1 + this.CreateBottomInfo();
+            string part1 = headInfo + this.CreateBottomInfo();
             string fileName = "tablePart1.html";
-            this.SaveFile(str2, fileName);
+            this.SaveFile(part1, fileName);
             // LocalAppDirectory is concatenated directly with the file name, so it must end with a
             // path separator.
             this.OpenInBrowser(this.LocalAppDirectory + fileName);
             // This table is left open; CreateBottomInfo begins with "</table>" and closes it.
-            string str3 = "<table border CELLPADDING=2 CELLSPACING=0 width=700>" + this.CreateReportServices() + this.CreateBottomInfo();
+            string part2 = "<table border CELLPADDING=2 CELLSPACING=0 width=700>" + this.CreateReportServices() + this.CreateBottomInfo();
             fileName = "tablePart2.html";
-            this.SaveFile(str3, fileName);
+            this.SaveFile(part2, fileName);
             this.OpenInBrowser(this.LocalAppDirectory + fileName);
-            return str3;
+            return part2;
         }
 
         /// <summary>
@@ -236,8 +235,7 @@ namespace PrivoVik
                 str += this.CreateTableRow("Корреспондентский/лицевой счет", this.tbKCLC.Text);
                 str += this.CreateTableRow("Расчетный счет", this.tbPC.Text);
             }
-            bool check = this.cbFSS.Checked;
-            if (check)
+            if (this.cbFSS.Checked)
             {
                 str += this.CreateTableRow("Код подразделения ФСС", this.tbFSSCode.Text);
                 str += this.CreateTableRow("Регистрационный номер в ФСС", this.tbFSSNumber.Text);
@@ -289,28 +287,28 @@ namespace PrivoVik
         /// </summary>
         private string CreateBottomInfo()
         {
-            string str1 = "";
-            str1 += "</table>";
-            str1 += "<table CELLPADDING=2 CELLSPACING=0 width=700>";
-            str1 += this.CreateTableRow("", "");
-            str1 += this.CreateTableRow("Руководитель:___________/", "");
-            string str5;
+            string str = "";
+            str += "</table>";
+            str += "<table CELLPADDING=2 CELLSPACING=0 width=700>";
+            str += this.CreateTableRow("", "");
+            str += this.CreateTableRow("Руководитель:___________/", "");
+            string signer;
             // For an individual the signature line carries the owner's name; otherwise it carries
             // the head of the organisation's name. The first name and patronymic used here must be
             // non-empty, since [0] throws on an empty string.
             if (this.cbFaceTypePhysic.Checked)
             {
-                str5 = this.tbOwnerShurname.Text + " " + this.tbOwnerName.Text[0] + ". " + this.tbOwnerLastname.Text[0] + ".";
-                str1 += this.CreateTableRow("", "Абонент:___________/" + str5);
+                signer = this.tbOwnerShurname.Text + " " + this.tbOwnerName.Text[0] + ". " + this.tbOwnerLastname.Text[0] + ".";
+                str += this.CreateTableRow("", "Абонент:___________/" + signer);
             }
             else
             {
-                str5 = this.tbBossShurname.Text + " " + this.tbBossName.Text[0] + ". " + this.tbBossLastname.Text[0] + ".";
+                signer = this.tbBossShurname.Text + " " + this.tbBossName.Text[0] + ". " + this.tbBossLastname.Text[0] + ".";
                 // The seal mark "М.П." is printed only when cbFaceTypeJur is checked.
-                str1 += this.CreateTableRow(!this.cbFaceTypeJur.Checked ? "" : "М.П.", "Дата:______________" + str5);
+                str += this.CreateTableRow(!this.cbFaceTypeJur.Checked ? "" : "М.П.", "Дата:______________" + signer);
             }
-            str1 += "</table>";
-            return str1;
+            str += "</table>";
+            return str;
         }
 
         private string CreateReportServices()
@@ -331,15 +329,15 @@ namespace PrivoVik
             // Rows follow the order of the Controls collection, not the order on screen.
             foreach (Form1.MyCheckBox myCheckBox in this.panel2.Controls.OfType<Form1.MyCheckBox>())
                 str += this.CreateTableRow(myCheckBox.Text, myCheckBox.Checked ? "Да" : "Нет");
-            // The check for a non-zero count ensures str1 holds at least one ", ", so cutting off
-            // the last two characters cannot go below zero length.
+            // The check for a non-zero count ensures subjects holds at least one ", ", so cutting
+            // off the last two characters cannot go below zero length.
             if (this.cbRosreestr.Checked && this.clbIDs.CheckedItems.Count != 0)
             {
-                string str1 = "";
+                string subjects = "";
                 // Every checked item must be a string, or the cast in foreach throws.
-                foreach (string str2 in this.clbIDs.CheckedItems)
-                    str1 = str1 + str2 + ", ";
-                string header = str1.Substring(0, str1.Length - 2);
+                foreach (string subject in this.clbIDs.CheckedItems)
+                    subjects = subjects + subject + ", ";
+                string header = subjects.Substring(0, subjects.Length - 2);
                 str += this.CreateTableRow("Субъект правоотношений для Росреестра", header);
             }
             str += "<tr>";
