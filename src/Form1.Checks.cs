@@ -64,8 +64,7 @@ namespace PrivoVik
             {
                 // Width loses 16 and height loses the bottom panel plus 50. Example: a 1000x700
                 // form with a 60-high panelBottom gives 984x590.
-                Size myArg = new Size(this.Width - 16, this.Height - panelBottom.Height - 50);
-                return myArg;
+                return new Size(this.Width - 16, this.Height - panelBottom.Height - 50);
             }
         }
 
@@ -329,8 +328,7 @@ namespace PrivoVik
         {
             // The && order matters. CreateXMLDocument runs only when every check passed, and the
             // reports are built only when the request was saved.
-            bool test = CheckParams();
-            if (test && CreateXMLDocument())
+            if (CheckParams() && CreateXMLDocument())
             {
                 CreateHTMLReports();
                 CreateExcelPrint();

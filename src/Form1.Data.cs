@@ -15,25 +15,25 @@ namespace PrivoVik
         /// </summary>
         private List<string> SplitAddress(string address)
         {
-            List<string> fadresList = address.Split(',').ToList();
+            List<string> parts = address.Split(',').ToList();
             // Merging happens only when there are more than five parts. With five or fewer, the
             // parts come back exactly as split, only trimmed.
-            if (fadresList.Count > 5)
+            if (parts.Count > 5)
             {
                 // Index 4 collects itself and every later part, joined by the comma they were
                 // split at. Each part keeps its own leading space, so the parts "a", " b", " c",
                 // " d", " e", " f" give " e, f" as it was typed.
-                string tail = fadresList[4];
-                for (int i = 5; i < fadresList.Count; i++)
+                string tail = parts[4];
+                for (int i = 5; i < parts.Count; i++)
                 {
-                    tail = tail + "," + fadresList[i];
+                    tail = tail + "," + parts[i];
                 }
-                fadresList[4] = tail;
-                fadresList.RemoveRange(5, fadresList.Count - 5);
+                parts[4] = tail;
+                parts.RemoveRange(5, parts.Count - 5);
             }
             // Trim runs only after the merge, so the merged part loses whitespace at its outer
             // ends but not around its inner commas.
-            return fadresList.Select(x => x.Trim()).ToList();
+            return parts.Select(x => x.Trim()).ToList();
         }
 
         // Кастомные контролы
@@ -156,11 +156,11 @@ namespace PrivoVik
                 // so that case gets White.
                 if (this.CheckedIndices.Contains(e.Index))
                 {
-                    anEvent = new DrawItemEventArgs(e.Graphics, e.Font, new Rectangle(e.Bounds.Location, e.Bounds.Size), e.Index, e.State, e.ForeColor, Color.GreenYellow);
+                    anEvent = new DrawItemEventArgs(e.Graphics, e.Font, e.Bounds, e.Index, e.State, e.ForeColor, Color.GreenYellow);
                 }
                 else
                 {
-                    anEvent = new DrawItemEventArgs(e.Graphics, e.Font, new Rectangle(e.Bounds.Location, e.Bounds.Size), e.Index, e.State, e.ForeColor, Color.White);
+                    anEvent = new DrawItemEventArgs(e.Graphics, e.Font, e.Bounds, e.Index, e.State, e.ForeColor, Color.White);
                 }
 
                 // The base CheckedListBox draws the item from these replaced args, including the
@@ -249,8 +249,7 @@ namespace PrivoVik
                     {
                         get
                         {
-                            var cc = this.subject.Elements("id").ToList();
-                            return cc.Select(x => x.Value).ToList();
+                            return this.subject.Elements("id").Select(x => x.Value).ToList();
                         }
                     }
 

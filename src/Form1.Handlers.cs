@@ -15,9 +15,7 @@ namespace PrivoVik
         /// </summary>
         private bool ShallWeCheckThis(Control con)
         {
-            var item = WhatDoWeCheck.Single(x => x.Key == con);
-
-            return item.Value;
+            return WhatDoWeCheck.Single(x => x.Key == con).Value;
         }
 
         private bool CheckTextBoxValue(TextBox tb)
@@ -240,8 +238,7 @@ namespace PrivoVik
 
         private void clbIDs_SelectedValueChanged(object sender, EventArgs e)
         {
-            object item = clbIDs.SelectedItem;
-            EnableDisableKadastrEngineer(item);
+            EnableDisableKadastrEngineer(clbIDs.SelectedItem);
         }
 
         private void EnableDisableKadastrEngineer(Object selectedItem)
@@ -252,12 +249,11 @@ namespace PrivoVik
 
         private void CheckForKadastr(String selectedItem, bool check)
         {
-            bool s = cbRosreestr.Checked;
             // Only this item controls the engineer-number field. The field is enabled only while
             // Rosreestr is ticked and the item is checked.
             if (selectedItem == "Кадастровый инженер")
             {
-                if (check && s)
+                if (check && cbRosreestr.Checked)
                 {
                     tbEnginerNumber.Enabled = true;
                 }
@@ -729,21 +725,21 @@ namespace PrivoVik
         /// </summary>
         private void CheckETPGroups()
         {          
-            bool optimalGroup2 = false;
+            bool optimalGroup = false;
             bool needAllInOne = false;
 
-            int theSameCount = cbUniversal.Count(x => x.Checked);
-            int optimal23Count = 0;
+            int universalCount = cbUniversal.Count(x => x.Checked);
+            int optimalCount = 0;
 
-            if (theSameCount == 3) needAllInOne = true;
+            if (universalCount == 3) needAllInOne = true;
             else
             {
-                foreach (var cbName in cbOptimal)
-                    if (cbName.Checked) optimal23Count++;
-                if (optimal23Count >= 2) optimalGroup2 = true;
+                foreach (var cb in cbOptimal)
+                    if (cb.Checked) optimalCount++;
+                if (optimalCount >= 2) optimalGroup = true;
 
-                if (theSameCount == 1 && (optimalGroup2 != false)
-                   || theSameCount == 2 && optimal23Count >= 1)
+                if (universalCount == 1 && optimalGroup
+                   || universalCount == 2 && optimalCount >= 1)
                     needAllInOne = true;
             }
             
@@ -755,7 +751,7 @@ namespace PrivoVik
                 cbOptimal.ForEach(x => x.Checked = true);
                 cbUniversal.ForEach(x => x.Checked = true);
             }
-            else if (optimalGroup2)
+            else if (optimalGroup)
             {
                 cbETPOptimal.Checked = true;
                 cbOptimal.ForEach(x => x.Checked = true);

@@ -297,8 +297,7 @@ namespace PrivoVik
         private void CreateExcelISPrint()
         {
             // Тут собирем html-код таблицы.
-            string filStr = "";
-            filStr = EXCEL_CreateHeadIS();
+            string filStr = EXCEL_CreateHeadIS();
             
             // Делим на физиков - для форматов.
             if (cbFaceTypePhysic.Checked)
