@@ -731,7 +731,7 @@ namespace PrivoVik
             int universalCount = cbUniversal.Count(x => x.Checked);
             int optimalCount = 0;
 
-            if (universalCount == 3) needAllInOne = true;
+            if (universalCount == cbUniversal.Count) needAllInOne = true;
             else
             {
                 foreach (var cb in cbOptimal)
